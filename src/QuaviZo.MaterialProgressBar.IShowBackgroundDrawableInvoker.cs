@@ -2,14 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace QuaviZo.MaterialProgressBar {
-    [global::Android.Runtime.Register ("me/quavizo/android/materialprogressbar/ShowBackgroundDrawable", DoNotGenerateAcw=true)]
-    internal class IShowBackgroundDrawableInvoker : global::Java.Lang.Object, IShowBackgroundDrawable {
-        /// <summary>
-        /// Resolved once for the interface; all method IDs below come from it.
-        /// </summary>
-        static IntPtr class_ref = JNIEnv.FindClass ("me/quavizo/android/materialprogressbar/ShowBackgroundDrawable");
-        public IShowBackgroundDrawableInvoker(IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
+    internal partial class IShowBackgroundDrawableInvoker : global::Java.Lang.Object, IShowBackgroundDrawable {
         static Delegate cb_getShowBackground;
 #pragma warning disable 0169
         /// <summary>
@@ -30,7 +23,6 @@ namespace QuaviZo.MaterialProgressBar {
         }
 #pragma warning restore 0169
 
-        static IntPtr id_getShowBackground;
 #pragma warning disable 0169
         static Delegate cb_setShowBackground_Z;
 #pragma warning restore 0169
@@ -48,7 +40,6 @@ namespace QuaviZo.MaterialProgressBar {
             __this.ShowBackground = showBackground;
         }
 
-        static IntPtr id_setShowBackground_Z;
         public unsafe bool ShowBackground {
             // Metadata.xml XPath method reference: path="/api/package[@name='me.quavizo.android.materialprogressbar']/interface[@name='ShowBackgroundDrawable']/method[@name='getShowBackground' and count(parameter)=0]"
             get {

@@ -2,15 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace QuaviZo.MaterialProgressBar {
-    [global::Android.Runtime.Register ("me/quavizo/android/materialprogressbar/TintableDrawable", DoNotGenerateAcw=true)]
-    internal class ITintableDrawableInvoker : global::Java.Lang.Object, ITintableDrawable {
-        /// <summary>
-        /// Looked up when the type loads; setTint, setTintList and setTintMode IDs are taken from
-        /// it.
-        /// </summary>
-        static IntPtr class_ref = JNIEnv.FindClass ("me/quavizo/android/materialprogressbar/TintableDrawable");
-        public ITintableDrawableInvoker(IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
+    internal partial class ITintableDrawableInvoker : global::Java.Lang.Object, ITintableDrawable {
 #pragma warning disable 0169
         static Delegate cb_setTint_I;
 #pragma warning restore 0169
@@ -32,7 +24,6 @@ namespace QuaviZo.MaterialProgressBar {
             __this.SetTint (tintColor);
         }
 
-        static IntPtr id_setTint_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='me.quavizo.android.materialprogressbar']/interface[@name='TintableDrawable']/method[@name='setTint' and count(parameter)=1 and parameter[1][@type='int']]"
         public unsafe void SetTint (int tintColor)
         {
@@ -64,7 +55,6 @@ namespace QuaviZo.MaterialProgressBar {
             __this.SetTintList (tint);
         }
 
-        static IntPtr id_setTintList_Landroid_content_res_ColorStateList_;
         // Metadata.xml XPath method reference: path="/api/package[@name='me.quavizo.android.materialprogressbar']/interface[@name='TintableDrawable']/method[@name='setTintList' and count(parameter)=1 and parameter[1][@type='android.content.res.ColorStateList']]"
         public unsafe void SetTintList (global::Android.Content.Res.ColorStateList tint)
         {
@@ -101,7 +91,6 @@ namespace QuaviZo.MaterialProgressBar {
             __this.SetTintMode (tintMode);
         }
 
-        static IntPtr id_setTintMode_Landroid_graphics_PorterDuff_Mode_;
         // Metadata.xml XPath method reference: path="/api/package[@name='me.quavizo.android.materialprogressbar']/interface[@name='TintableDrawable']/method[@name='setTintMode' and count(parameter)=1 and parameter[1][@type='android.graphics.PorterDuff.Mode']]"
         public unsafe void SetTintMode (global::Android.Graphics.PorterDuff.Mode tintMode)
         {
