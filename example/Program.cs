@@ -6,10 +6,27 @@ using Android.Animation;
 using Android.App;
 using Android.Content.Res;
 using Android.Graphics;
+using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Util;
 using QuaviZo.MaterialProgressBar;
 using QuaviZo.MaterialProgressBar.Internal;
+
+// A C# subclass, whose overrides the Java side reaches: its constructor picks its drawables by ProgressStyle, and its
+// ShowProgressBackground and UseIntrinsicPadding read CurrentDrawable.
+class HorizontalBar : MaterialProgressBar {
+	public HorizontalBar (Android.Content.Context context) : base (context) {}
+
+	public Drawable Replacement;
+
+	public override int ProgressStyle => ProgressStyleHorizontal;
+
+	public override Drawable CurrentDrawable => Replacement ?? base.CurrentDrawable;
+}
+
+class Track : Drawable, IShowBackgroundDrawable {
+	public bool ShowBackground { get; set; }
+}
 
 class Program {
 	const int ColorAccent = 0x01010435;    // android.R.attr.colorAccent, in the app's theme
@@ -48,6 +65,14 @@ class Program {
 		} catch (InvalidCastException e) {
 			Console.WriteLine ($"circular indeterminate drawable as IShowBackgroundDrawable: {e.Message}");
 		}
+
+		var subclass = new HorizontalBar (context);
+		Console.WriteLine ($"C# subclass overriding ProgressStyle: CurrentDrawable={subclass.CurrentDrawable.GetType ().Name} ShowProgressBackground={subclass.ShowProgressBackground}");
+		var track = new Track ();
+		subclass.Replacement = track;
+		Console.WriteLine ($"  with CurrentDrawable overridden to a C# drawable: ShowProgressBackground={subclass.ShowProgressBackground} UseIntrinsicPadding={subclass.UseIntrinsicPadding}");
+		track.ShowBackground = true;
+		Console.WriteLine ($"  after the C# drawable's ShowBackground is set: ShowProgressBackground={subclass.ShowProgressBackground}");
 
 		var colour = ObjectAnimatorCompat.OfArgb (circular, "outlineSpotShadowColor", unchecked ((int) 0xFFFF0000), unchecked ((int) 0xFF0000FF));
 		colour.SetCurrentFraction (0.5f);

@@ -80,7 +80,16 @@ namespace Android.Graphics {
 namespace Android.Graphics.Drawables {
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw=true)]
 	public class Drawable : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/drawable/Drawable", typeof (Drawable));
+
 		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// For a managed subclass, as src/ builds its own: the Java object is of the class made for it.
+		protected unsafe Drawable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 }
 

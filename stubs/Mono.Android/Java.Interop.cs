@@ -99,8 +99,8 @@ namespace Java.Interop {
 			this.members = members;
 		}
 
-		// The exact bound type gets its Java object built here; a managed subclass only gets it allocated, and
-		// FinishCreateInstance runs the constructor once the peer holds the handle.
+		// The exact bound type gets its Java object built here; a managed subclass only gets one of the Java class made
+		// for it allocated, and FinishCreateInstance runs the constructor once the peer holds the handle.
 		public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{
 			object instance;
@@ -108,7 +108,7 @@ namespace Java.Interop {
 				var constructor = members.GetMember (constructorSignature);
 				instance = JavaVM.Invoke (constructor, null, false, JavaVM.ReadArgs (constructor, parameters));
 			} else
-				instance = RuntimeHelpers.GetUninitializedObject (members.JniPeerType.Class);
+				instance = RuntimeHelpers.GetUninitializedObject (JavaVM.Subclass (declaringType, members));
 			return new JniObjectReference (JavaVM.NewRef (instance, false));
 		}
 

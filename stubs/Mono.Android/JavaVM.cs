@@ -19,6 +19,9 @@ namespace Java.Interop {
 		static readonly Dictionary<string, Type> hostPeers = new ();
 		static readonly List<MethodBase> methodIds = new ();
 		static readonly Dictionary<(MethodBase, bool), Func<object, object[], object>> invokers = new ();
+		static readonly Dictionary<Type, Type> subclasses = new ();
+		static readonly List<(Delegate Callback, MethodInfo Java)> callbacks = new ();
+		static ModuleBuilder module;
 		static readonly Dictionary<Type, string> javaLang = new () {
 			[typeof (object)] = "java/lang/Object", [typeof (string)] = "java/lang/String", [typeof (Type)] = "java/lang/Class",
 			[typeof (int)] = "java/lang/Integer", [typeof (float)] = "java/lang/Float",
@@ -268,6 +271,106 @@ namespace Java.Interop {
 					return managed;
 			}
 			throw new InvalidCastException ($"Unable to convert instance of type '{JniName (javaClass)}' to type '{wanted.FullName}'.");
+		}
+
+		// The Java class that the build makes for a managed subclass of a bound class: it subclasses the bound Java class,
+		// and each member that the managed type overrides, or implements for a bound interface, calls the delegate that
+		// the member's [Register] connector gives.
+		internal static Type Subclass (Type managed, JniPeerMembers members)
+		{
+			lock (gate) {
+				if (subclasses.TryGetValue (managed, out var made))
+					return made;
+				var parent = members.JniPeerType.Class;
+				module ??= AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("acw"), AssemblyBuilderAccess.Run).DefineDynamicModule ("acw");
+				var builder = module.DefineType ("acw." + managed.FullName, TypeAttributes.Public, parent);
+				var bridge = builder.DefineField ("bridge", typeof (Func<int, object, object[], object>), FieldAttributes.Public | FieldAttributes.Static);
+				foreach (var constructor in parent.GetConstructors ()) {
+					var types = Array.ConvertAll (constructor.GetParameters (), p => p.ParameterType);
+					var il = builder.DefineConstructor (MethodAttributes.Public, CallingConventions.Standard, types).GetILGenerator ();
+					for (int i = 0; i <= types.Length; i++)
+						il.Emit (OpCodes.Ldarg, (short) i);
+					il.Emit (OpCodes.Call, constructor);
+					il.Emit (OpCodes.Ret);
+				}
+				foreach (var method in managed.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)) {
+					var bound = method.GetBaseDefinition ();
+					if (bound.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute register && method.DeclaringType.IsSubclassOf (members.ManagedPeerType))
+						Implement (builder, bridge, (MethodInfo) FindMethod (parent, register.Name, register.Signature), Connect (bound.DeclaringType, register.Connector));
+				}
+				foreach (var type in managed.GetInterfaces ()) {
+					if (type.IsAssignableFrom (members.ManagedPeerType) || type.GetCustomAttribute<RegisterAttribute> () is not RegisterAttribute javaInterface)
+						continue;
+					var java = FindClass (javaInterface.Name);
+					builder.AddInterfaceImplementation (java);
+					foreach (var method in type.GetMethods ())
+						if (method.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute register)
+							Implement (builder, bridge, (MethodInfo) FindMethod (java, register.Name, register.Signature), Connect (type, register.Connector));
+				}
+				made = builder.CreateType ();
+				made.GetField ("bridge").SetValue (null, (Func<int, object, object[], object>) Callback);
+				return subclasses [managed] = made;
+			}
+		}
+
+		// A connector is a static method giving the delegate: "Name" on the member's own type, or "Name:Type, Assembly".
+		static Delegate Connect (Type declaringType, string connector)
+		{
+			var parts = connector.Split (':', 2);
+			var type = parts.Length == 2 ? Type.GetType (parts [1], true) : declaringType;
+			return (Delegate) type.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+		}
+
+		static void Implement (TypeBuilder builder, FieldInfo bridge, MethodInfo java, Delegate callback)
+		{
+			var types = Array.ConvertAll (java.GetParameters (), p => p.ParameterType);
+			var il = builder.DefineMethod (java.Name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.HideBySig, java.ReturnType, types).GetILGenerator ();
+			il.Emit (OpCodes.Ldsfld, bridge);
+			il.Emit (OpCodes.Ldc_I4, callbacks.Count);
+			il.Emit (OpCodes.Ldarg_0);
+			il.Emit (OpCodes.Ldc_I4, types.Length);
+			il.Emit (OpCodes.Newarr, typeof (object));
+			for (int i = 0; i < types.Length; i++) {
+				il.Emit (OpCodes.Dup);
+				il.Emit (OpCodes.Ldc_I4, i);
+				il.Emit (OpCodes.Ldarg, (short) (i + 1));
+				il.Emit (OpCodes.Box, types [i]);
+				il.Emit (OpCodes.Stelem_Ref);
+			}
+			il.Emit (OpCodes.Callvirt, typeof (Func<int, object, object[], object>).GetMethod ("Invoke"));
+			if (java.ReturnType == typeof (void))
+				il.Emit (OpCodes.Pop);
+			else
+				il.Emit (OpCodes.Unbox_Any, java.ReturnType);
+			il.Emit (OpCodes.Ret);
+			callbacks.Add ((callback, java));
+		}
+
+		// What the generated methods call: the n_* delegate with the JNI arguments (objects as new local references),
+		// and its result back as a Java value.
+		static object Callback (int slot, object self, object[] args)
+		{
+			(Delegate Callback, MethodInfo Java) target;
+			lock (gate)
+				target = callbacks [slot];
+			var parameters = target.Java.GetParameters ();
+			var jni = new object [args.Length + 2];
+			jni [0] = Env;
+			jni [1] = NewRef (self, false);
+			for (int i = 0; i < args.Length; i++)
+				jni [i + 2] = parameters [i].ParameterType.IsValueType ? args [i] : NewRef (args [i], false);
+			try {
+				var result = target.Callback.Method.Invoke (target.Callback.Target, BindingFlags.DoNotWrapExceptions, null, jni, null);
+				if (target.Java.ReturnType.IsValueType)
+					return result;
+				var value = Deref ((IntPtr) result);
+				DeleteRef ((IntPtr) result, false);
+				return value;
+			} finally {
+				for (int i = 1; i < jni.Length; i++)
+					if (jni [i] is IntPtr reference)
+						DeleteRef (reference, false);
+			}
 		}
 
 		internal static Type JavaClass (Type managed)
