@@ -7,7 +7,6 @@ namespace Android.Runtime {
 	public enum JniHandleOwnership {
 		DoNotTransfer,
 		TransferLocalRef,
-		TransferGlobalRef,
 	}
 
 	public interface IJavaObject : IDisposable {

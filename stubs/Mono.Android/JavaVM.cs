@@ -78,8 +78,8 @@ namespace Java.Interop {
 
 		static void Release (IntPtr handle, JniHandleOwnership transfer)
 		{
-			if (transfer != JniHandleOwnership.DoNotTransfer)
-				DeleteRef (handle, transfer == JniHandleOwnership.TransferGlobalRef);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				DeleteRef (handle, false);
 		}
 
 		internal static string JniName (Type type)
