@@ -8,7 +8,15 @@ namespace QuaviZo.MaterialProgressBar {
         /// Found once when the type loads; the method IDs below are looked up against this class.
         /// </summary>
         static IntPtr class_ref = JNIEnv.FindClass ("me/quavizo/android/materialprogressbar/IntrinsicPaddingDrawable");
-        public IIntrinsicPaddingDrawableInvoker(IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+        public IIntrinsicPaddingDrawableInvoker(IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) {}
+
+        static IntPtr Validate (IntPtr handle)
+        {
+            if (!JNIEnv.IsInstanceOf (handle, class_ref))
+                throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+                        JNIEnv.GetClassNameFromInstance (handle), "me.quavizo.android.materialprogressbar.IntrinsicPaddingDrawable"));
+            return handle;
+        }
 
         static Delegate cb_getUseIntrinsicPadding;
 #pragma warning disable 0169

@@ -131,9 +131,11 @@ public class DrawableInterfaceTests {
 	[Fact]
 	public void CastingToAnInterfaceTheDrawableLacksThrows ()
 	{
-		var drawable = new MaterialProgressBar (Application.Context).CurrentDrawable;
+		var bar = new MaterialProgressBar (Application.Context);
+		var drawable = bar.CurrentDrawable;
 
 		Assert.Throws<InvalidCastException> (() => drawable.JavaCast<IShowBackgroundDrawable> ());
+		Assert.Throws<InvalidCastException> (() => bar.JavaCast<IIntrinsicPaddingDrawable> ());
 		Assert.True (drawable.JavaCast<IIntrinsicPaddingDrawable> ().UseIntrinsicPadding);
 	}
 }
